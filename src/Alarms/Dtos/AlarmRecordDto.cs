@@ -1,7 +1,6 @@
 using System;
 using Volo.Abp.Application.Dtos;
 using Zalvotia.Ics.Roller.WorkOrders;
-using Zalvotia.Ics.Roller.ConfigDevices;
 
 namespace Zalvotia.Ics.Roller.Alarms.Dtos; 
 

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using Zalvotia.Ics.Roller.WorkOrders;
-using Volo.Abp.ObjectExtending;
 
 namespace Zalvotia.Ics.Roller.Alarms.Dtos; 
 
