@@ -7,6 +7,7 @@ using Volo.Abp.Authorization.Permissions;
 using Volo.Abp.Features;
 using Volo.Abp.Localization;
 using Volo.Abp.MultiTenancy;
+using Volo.Abp.SimpleStateChecking;
 using Volo.Abp.Validation.StringValues;
 using Xunit;
 using Zalvotia.Ics.Roller.Features;
@@ -63,5 +64,24 @@ public class RollerApplicationContractsModuleTests
         Assert.IsType<ToggleStringValueType>(feature.ValueType);
         Assert.False(await services.GetRequiredService<IFeatureChecker>().IsEnabledAsync(RollerFeatures.RollerEnable));
         Assert.Equal(new[] { "Ics.Roller", "Ics.Roller.RollerEnable" }, RollerFeatures.GetAll().OrderBy(name => name));
+    }
+
+    [Fact]
+    public async Task Roller_permissions_are_enabled_only_while_roller_enable_is_on()
+    {
+        using var application = Start();
+        var services = application.ServiceProvider;
+        var group = services.GetRequiredService<PermissionDefinitionManager>().Groups.Single(g => g.Name == "Roller");
+        var workOrder = group.Permissions.Single(p => p.Name == RollerPermissions.RollerWorkOrder.Default);
+        var workOrderCreate = workOrder.Children.Single(p => p.Name == RollerPermissions.RollerWorkOrder.Create);
+        var stateCheckerManager = services.GetRequiredService<ISimpleStateCheckerManager<PermissionDefinition>>();
+
+        Assert.False(await stateCheckerManager.IsEnabledAsync(workOrder));
+        Assert.False(await stateCheckerManager.IsEnabledAsync(workOrderCreate));
+
+        services.GetRequiredService<FeatureChecker>().Set(RollerFeatures.RollerEnable, "true");
+
+        Assert.True(await stateCheckerManager.IsEnabledAsync(workOrder));
+        Assert.True(await stateCheckerManager.IsEnabledAsync(workOrderCreate));
     }
 }

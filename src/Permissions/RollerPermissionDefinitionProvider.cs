@@ -104,6 +104,12 @@ public class RollerPermissionDefinitionProvider : PermissionDefinitionProvider
             multiTenancySide: MultiTenancySides.Both);
         k100ReportPerm.AddChild("Roller.RollerWorkOrderK100Report.Delete", L("Permission:Delete"),
             multiTenancySide: MultiTenancySides.Both);
+
+        // Every permission, children included, stays disabled until the RollerEnable feature is on.
+        foreach (var permission in RollerGroup.GetPermissionsWithChildren())
+        {
+            permission.StateCheckers.Add(new RollerEnableSimpleStateChecker());
+        }
     }
 
     /// <summary>

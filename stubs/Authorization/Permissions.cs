@@ -45,6 +45,22 @@ public class PermissionGroupDefinition
         Permissions.Add(permission);
         return permission;
     }
+
+    public List<PermissionDefinition> GetPermissionsWithChildren()
+    {
+        var permissions = new List<PermissionDefinition>();
+        void AddWithChildren(IEnumerable<PermissionDefinition> level)
+        {
+            foreach (var permission in level)
+            {
+                permissions.Add(permission);
+                AddWithChildren(permission.Children);
+            }
+        }
+
+        AddWithChildren(Permissions);
+        return permissions;
+    }
 }
 
 public class PermissionDefinition : IHasSimpleStateCheckers<PermissionDefinition>
