@@ -30,7 +30,7 @@ public class RollerApplicationContractsModuleTests
         using var application = Start();
         var services = application.ServiceProvider;
         var group = services.GetRequiredService<PermissionDefinitionManager>().Groups.Single(g => g.Name == "Roller");
-        var permissions = group.Permissions.Concat(group.Permissions.SelectMany(p => p.Children)).ToList();
+        var permissions = group.GetPermissionsWithChildren();
 
         Assert.Equal(RollerPermissions.GetAll().Where(name => name != RollerPermissions.GroupName).OrderBy(name => name),
             permissions.Select(p => p.Name).OrderBy(name => name));
