@@ -16,93 +16,93 @@ public class RollerPermissionDefinitionProvider : PermissionDefinitionProvider
     {
         // The group name and the Permission: localization keys must exist in RollerResource or the
         // UI shows raw keys.
-        var RollerGroup = context.AddGroup("Roller", L("Permission:Roller"));
+        var RollerGroup = context.AddGroup(RollerPermissions.GroupName, L("Permission:Roller"));
 
         // Home, HomeNew and RealTime are single permissions with no child actions.
-        RollerGroup.AddPermission("Roller.Home", L("Permission:Home"), multiTenancySide: MultiTenancySides.Both);
+        RollerGroup.AddPermission(RollerPermissions.Home.Default, L("Permission:Home"), multiTenancySide: MultiTenancySides.Both);
 
-        RollerGroup.AddPermission("Roller.HomeNew", L("Permission:HomeNew"), multiTenancySide: MultiTenancySides.Both);
+        RollerGroup.AddPermission(RollerPermissions.HomeNew.Default, L("Permission:HomeNew"), multiTenancySide: MultiTenancySides.Both);
 
 
-        RollerGroup.AddPermission("Roller.RealTime", L("Permission:RealTime"),
+        RollerGroup.AddPermission(RollerPermissions.RealTime.Default, L("Permission:RealTime"),
             multiTenancySide: MultiTenancySides.Both);
 
         // Each management area follows one pattern: a parent permission plus Create, Update and
         // Delete children. A child can only be granted with its parent.
-        var rollerRecordPer = RollerGroup.AddPermission("Roller.RollerRecord", L("Permission:RollerRecord"),
+        var rollerRecordPer = RollerGroup.AddPermission(RollerPermissions.RollerRecord.Default, L("Permission:RollerRecord"),
             multiTenancySide: MultiTenancySides.Both);
         // MultiTenancySides.Both lets host and tenants both grant this permission.
-        rollerRecordPer.AddChild("Roller.RollerRecord.Create", L("Permission:Create"),
+        rollerRecordPer.AddChild(RollerPermissions.RollerRecord.Create, L("Permission:Create"),
             multiTenancySide: MultiTenancySides.Both);
-        rollerRecordPer.AddChild("Roller.RollerRecord.Update", L("Permission:Update"),
+        rollerRecordPer.AddChild(RollerPermissions.RollerRecord.Update, L("Permission:Update"),
             multiTenancySide: MultiTenancySides.Both);
-        rollerRecordPer.AddChild("Roller.RollerRecord.Delete", L("Permission:Delete"),
+        rollerRecordPer.AddChild(RollerPermissions.RollerRecord.Delete, L("Permission:Delete"),
             multiTenancySide: MultiTenancySides.Both);
 
         var rollerRoadPer =
-            RollerGroup.AddPermission("Roller.RollerRoad", L("Permission:RollerRoad"),
+            RollerGroup.AddPermission(RollerPermissions.RollerRoad.Default, L("Permission:RollerRoad"),
                 multiTenancySide: MultiTenancySides.Both);
-        rollerRoadPer.AddChild("Roller.RollerRoad.Create", L("Permission:Create"),
+        rollerRoadPer.AddChild(RollerPermissions.RollerRoad.Create, L("Permission:Create"),
             multiTenancySide: MultiTenancySides.Both);
-        rollerRoadPer.AddChild("Roller.RollerRoad.Update", L("Permission:Update"),
+        rollerRoadPer.AddChild(RollerPermissions.RollerRoad.Update, L("Permission:Update"),
             multiTenancySide: MultiTenancySides.Both);
-        rollerRoadPer.AddChild("Roller.RollerRoad.Delete", L("Permission:Delete"),
+        rollerRoadPer.AddChild(RollerPermissions.RollerRoad.Delete, L("Permission:Delete"),
             multiTenancySide: MultiTenancySides.Both);
 
-        var engineeringVehicleModelPermission = RollerGroup.AddPermission("Roller.EngineeringVehicleModel",
+        var engineeringVehicleModelPermission = RollerGroup.AddPermission(RollerPermissions.EngineeringVehicleModel.Default,
             L("Permission:EngineeringVehicleModel"), multiTenancySide: MultiTenancySides.Both);
-        engineeringVehicleModelPermission.AddChild("Roller.EngineeringVehicleModel.Create", L("Permission:Create"),
+        engineeringVehicleModelPermission.AddChild(RollerPermissions.EngineeringVehicleModel.Create, L("Permission:Create"),
             multiTenancySide: MultiTenancySides.Both);
-        engineeringVehicleModelPermission.AddChild("Roller.EngineeringVehicleModel.Update", L("Permission:Update"),
+        engineeringVehicleModelPermission.AddChild(RollerPermissions.EngineeringVehicleModel.Update, L("Permission:Update"),
             multiTenancySide: MultiTenancySides.Both);
-        engineeringVehicleModelPermission.AddChild("Roller.EngineeringVehicleModel.Delete", L("Permission:Delete"),
+        engineeringVehicleModelPermission.AddChild(RollerPermissions.EngineeringVehicleModel.Delete, L("Permission:Delete"),
             multiTenancySide: MultiTenancySides.Both);
 
-        var engineeringVehiclePermission = RollerGroup.AddPermission("Roller.EngineeringVehicle",
+        var engineeringVehiclePermission = RollerGroup.AddPermission(RollerPermissions.EngineeringVehicle.Default,
             L("Permission:EngineeringVehicle"), multiTenancySide: MultiTenancySides.Both);
-        engineeringVehiclePermission.AddChild("Roller.EngineeringVehicle.Create", L("Permission:Create"),
+        engineeringVehiclePermission.AddChild(RollerPermissions.EngineeringVehicle.Create, L("Permission:Create"),
             multiTenancySide: MultiTenancySides.Both);
-        engineeringVehiclePermission.AddChild("Roller.EngineeringVehicle.Update", L("Permission:Update"),
+        engineeringVehiclePermission.AddChild(RollerPermissions.EngineeringVehicle.Update, L("Permission:Update"),
             multiTenancySide: MultiTenancySides.Both);
-        engineeringVehiclePermission.AddChild("Roller.EngineeringVehicle.Delete", L("Permission:Delete"),
+        engineeringVehiclePermission.AddChild(RollerPermissions.EngineeringVehicle.Delete, L("Permission:Delete"),
             multiTenancySide: MultiTenancySides.Both);
 
 
-        var rollerWorkOrderPermission = RollerGroup.AddPermission("Roller.RollerWorkOrder",
+        var rollerWorkOrderPermission = RollerGroup.AddPermission(RollerPermissions.RollerWorkOrder.Default,
             L("Permission:RollerWorkOrder"), multiTenancySide: MultiTenancySides.Both);
-        rollerWorkOrderPermission.AddChild("Roller.RollerWorkOrder.Create", L("Permission:Create"),
+        rollerWorkOrderPermission.AddChild(RollerPermissions.RollerWorkOrder.Create, L("Permission:Create"),
             multiTenancySide: MultiTenancySides.Both);
-        rollerWorkOrderPermission.AddChild("Roller.RollerWorkOrder.Update", L("Permission:Update"),
+        rollerWorkOrderPermission.AddChild(RollerPermissions.RollerWorkOrder.Update, L("Permission:Update"),
             multiTenancySide: MultiTenancySides.Both);
-        rollerWorkOrderPermission.AddChild("Roller.RollerWorkOrder.Delete", L("Permission:Delete"),
-            multiTenancySide: MultiTenancySides.Both);
-
-        var alarmSettingPermission = RollerGroup.AddPermission("Roller.AlarmSetting", L("Permission:AlarmSetting"),
-            multiTenancySide: MultiTenancySides.Both);
-        alarmSettingPermission.AddChild("Roller.AlarmSetting.Create", L("Permission:Create"),
-            multiTenancySide: MultiTenancySides.Both);
-        alarmSettingPermission.AddChild("Roller.AlarmSetting.Update", L("Permission:Update"),
-            multiTenancySide: MultiTenancySides.Both);
-        alarmSettingPermission.AddChild("Roller.AlarmSetting.Delete", L("Permission:Delete"),
+        rollerWorkOrderPermission.AddChild(RollerPermissions.RollerWorkOrder.Delete, L("Permission:Delete"),
             multiTenancySide: MultiTenancySides.Both);
 
+        var alarmSettingPermission = RollerGroup.AddPermission(RollerPermissions.AlarmSetting.Default, L("Permission:AlarmSetting"),
+            multiTenancySide: MultiTenancySides.Both);
+        alarmSettingPermission.AddChild(RollerPermissions.AlarmSetting.Create, L("Permission:Create"),
+            multiTenancySide: MultiTenancySides.Both);
+        alarmSettingPermission.AddChild(RollerPermissions.AlarmSetting.Update, L("Permission:Update"),
+            multiTenancySide: MultiTenancySides.Both);
+        alarmSettingPermission.AddChild(RollerPermissions.AlarmSetting.Delete, L("Permission:Delete"),
+            multiTenancySide: MultiTenancySides.Both);
 
-        var alarmRecordPermission = RollerGroup.AddPermission("Roller.AlarmRecord", L("Permission:AlarmRecord"),
+
+        var alarmRecordPermission = RollerGroup.AddPermission(RollerPermissions.AlarmRecord.Default, L("Permission:AlarmRecord"),
             multiTenancySide: MultiTenancySides.Both);
-        alarmRecordPermission.AddChild("Roller.AlarmRecord.Create", L("Permission:Create"),
+        alarmRecordPermission.AddChild(RollerPermissions.AlarmRecord.Create, L("Permission:Create"),
             multiTenancySide: MultiTenancySides.Both);
-        alarmRecordPermission.AddChild("Roller.AlarmRecord.Update", L("Permission:Update"),
+        alarmRecordPermission.AddChild(RollerPermissions.AlarmRecord.Update, L("Permission:Update"),
             multiTenancySide: MultiTenancySides.Both);
-        alarmRecordPermission.AddChild("Roller.AlarmRecord.Delete", L("Permission:Delete"),
+        alarmRecordPermission.AddChild(RollerPermissions.AlarmRecord.Delete, L("Permission:Delete"),
             multiTenancySide: MultiTenancySides.Both);
 
-        var k100ReportPerm = RollerGroup.AddPermission("Roller.RollerWorkOrderK100Report",
+        var k100ReportPerm = RollerGroup.AddPermission(RollerPermissions.RollerWorkOrderK100Report.Default,
             L("Permission:RollerWorkOrderK100Report"), multiTenancySide: MultiTenancySides.Both);
-        k100ReportPerm.AddChild("Roller.RollerWorkOrderK100Report.Create", L("Permission:Create"),
+        k100ReportPerm.AddChild(RollerPermissions.RollerWorkOrderK100Report.Create, L("Permission:Create"),
             multiTenancySide: MultiTenancySides.Both);
-        k100ReportPerm.AddChild("Roller.RollerWorkOrderK100Report.Update", L("Permission:Update"),
+        k100ReportPerm.AddChild(RollerPermissions.RollerWorkOrderK100Report.Update, L("Permission:Update"),
             multiTenancySide: MultiTenancySides.Both);
-        k100ReportPerm.AddChild("Roller.RollerWorkOrderK100Report.Delete", L("Permission:Delete"),
+        k100ReportPerm.AddChild(RollerPermissions.RollerWorkOrderK100Report.Delete, L("Permission:Delete"),
             multiTenancySide: MultiTenancySides.Both);
 
         // Every permission, children included, stays disabled until the RollerEnable feature is on.
