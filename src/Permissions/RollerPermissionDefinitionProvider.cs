@@ -16,40 +16,40 @@ public class RollerPermissionDefinitionProvider : PermissionDefinitionProvider
     {
         // The group name and the Permission: localization keys must exist in RollerResource or the
         // UI shows raw keys.
-        var RollerGroup = context.AddGroup(RollerPermissions.GroupName, L("Permission:Roller"));
+        var rollerGroup = context.AddGroup(RollerPermissions.GroupName, L("Permission:Roller"));
 
         // Home, HomeNew and RealTime are single permissions with no child actions.
-        RollerGroup.AddPermission(RollerPermissions.Home.Default, L("Permission:Home"), multiTenancySide: MultiTenancySides.Both);
+        rollerGroup.AddPermission(RollerPermissions.Home.Default, L("Permission:Home"), multiTenancySide: MultiTenancySides.Both);
 
-        RollerGroup.AddPermission(RollerPermissions.HomeNew.Default, L("Permission:HomeNew"), multiTenancySide: MultiTenancySides.Both);
+        rollerGroup.AddPermission(RollerPermissions.HomeNew.Default, L("Permission:HomeNew"), multiTenancySide: MultiTenancySides.Both);
 
 
-        RollerGroup.AddPermission(RollerPermissions.RealTime.Default, L("Permission:RealTime"),
+        rollerGroup.AddPermission(RollerPermissions.RealTime.Default, L("Permission:RealTime"),
             multiTenancySide: MultiTenancySides.Both);
 
         // Each management area follows one pattern: a parent permission plus Create, Update and
         // Delete children. A child can only be granted with its parent.
-        var rollerRecordPer = RollerGroup.AddPermission(RollerPermissions.RollerRecord.Default, L("Permission:RollerRecord"),
+        var rollerRecordPermission = rollerGroup.AddPermission(RollerPermissions.RollerRecord.Default, L("Permission:RollerRecord"),
             multiTenancySide: MultiTenancySides.Both);
         // MultiTenancySides.Both lets host and tenants both grant this permission.
-        rollerRecordPer.AddChild(RollerPermissions.RollerRecord.Create, L("Permission:Create"),
+        rollerRecordPermission.AddChild(RollerPermissions.RollerRecord.Create, L("Permission:Create"),
             multiTenancySide: MultiTenancySides.Both);
-        rollerRecordPer.AddChild(RollerPermissions.RollerRecord.Update, L("Permission:Update"),
+        rollerRecordPermission.AddChild(RollerPermissions.RollerRecord.Update, L("Permission:Update"),
             multiTenancySide: MultiTenancySides.Both);
-        rollerRecordPer.AddChild(RollerPermissions.RollerRecord.Delete, L("Permission:Delete"),
+        rollerRecordPermission.AddChild(RollerPermissions.RollerRecord.Delete, L("Permission:Delete"),
             multiTenancySide: MultiTenancySides.Both);
 
-        var rollerRoadPer =
-            RollerGroup.AddPermission(RollerPermissions.RollerRoad.Default, L("Permission:RollerRoad"),
+        var rollerRoadPermission =
+            rollerGroup.AddPermission(RollerPermissions.RollerRoad.Default, L("Permission:RollerRoad"),
                 multiTenancySide: MultiTenancySides.Both);
-        rollerRoadPer.AddChild(RollerPermissions.RollerRoad.Create, L("Permission:Create"),
+        rollerRoadPermission.AddChild(RollerPermissions.RollerRoad.Create, L("Permission:Create"),
             multiTenancySide: MultiTenancySides.Both);
-        rollerRoadPer.AddChild(RollerPermissions.RollerRoad.Update, L("Permission:Update"),
+        rollerRoadPermission.AddChild(RollerPermissions.RollerRoad.Update, L("Permission:Update"),
             multiTenancySide: MultiTenancySides.Both);
-        rollerRoadPer.AddChild(RollerPermissions.RollerRoad.Delete, L("Permission:Delete"),
+        rollerRoadPermission.AddChild(RollerPermissions.RollerRoad.Delete, L("Permission:Delete"),
             multiTenancySide: MultiTenancySides.Both);
 
-        var engineeringVehicleModelPermission = RollerGroup.AddPermission(RollerPermissions.EngineeringVehicleModel.Default,
+        var engineeringVehicleModelPermission = rollerGroup.AddPermission(RollerPermissions.EngineeringVehicleModel.Default,
             L("Permission:EngineeringVehicleModel"), multiTenancySide: MultiTenancySides.Both);
         engineeringVehicleModelPermission.AddChild(RollerPermissions.EngineeringVehicleModel.Create, L("Permission:Create"),
             multiTenancySide: MultiTenancySides.Both);
@@ -58,7 +58,7 @@ public class RollerPermissionDefinitionProvider : PermissionDefinitionProvider
         engineeringVehicleModelPermission.AddChild(RollerPermissions.EngineeringVehicleModel.Delete, L("Permission:Delete"),
             multiTenancySide: MultiTenancySides.Both);
 
-        var engineeringVehiclePermission = RollerGroup.AddPermission(RollerPermissions.EngineeringVehicle.Default,
+        var engineeringVehiclePermission = rollerGroup.AddPermission(RollerPermissions.EngineeringVehicle.Default,
             L("Permission:EngineeringVehicle"), multiTenancySide: MultiTenancySides.Both);
         engineeringVehiclePermission.AddChild(RollerPermissions.EngineeringVehicle.Create, L("Permission:Create"),
             multiTenancySide: MultiTenancySides.Both);
@@ -68,7 +68,7 @@ public class RollerPermissionDefinitionProvider : PermissionDefinitionProvider
             multiTenancySide: MultiTenancySides.Both);
 
 
-        var rollerWorkOrderPermission = RollerGroup.AddPermission(RollerPermissions.RollerWorkOrder.Default,
+        var rollerWorkOrderPermission = rollerGroup.AddPermission(RollerPermissions.RollerWorkOrder.Default,
             L("Permission:RollerWorkOrder"), multiTenancySide: MultiTenancySides.Both);
         rollerWorkOrderPermission.AddChild(RollerPermissions.RollerWorkOrder.Create, L("Permission:Create"),
             multiTenancySide: MultiTenancySides.Both);
@@ -77,7 +77,7 @@ public class RollerPermissionDefinitionProvider : PermissionDefinitionProvider
         rollerWorkOrderPermission.AddChild(RollerPermissions.RollerWorkOrder.Delete, L("Permission:Delete"),
             multiTenancySide: MultiTenancySides.Both);
 
-        var alarmSettingPermission = RollerGroup.AddPermission(RollerPermissions.AlarmSetting.Default, L("Permission:AlarmSetting"),
+        var alarmSettingPermission = rollerGroup.AddPermission(RollerPermissions.AlarmSetting.Default, L("Permission:AlarmSetting"),
             multiTenancySide: MultiTenancySides.Both);
         alarmSettingPermission.AddChild(RollerPermissions.AlarmSetting.Create, L("Permission:Create"),
             multiTenancySide: MultiTenancySides.Both);
@@ -87,7 +87,7 @@ public class RollerPermissionDefinitionProvider : PermissionDefinitionProvider
             multiTenancySide: MultiTenancySides.Both);
 
 
-        var alarmRecordPermission = RollerGroup.AddPermission(RollerPermissions.AlarmRecord.Default, L("Permission:AlarmRecord"),
+        var alarmRecordPermission = rollerGroup.AddPermission(RollerPermissions.AlarmRecord.Default, L("Permission:AlarmRecord"),
             multiTenancySide: MultiTenancySides.Both);
         alarmRecordPermission.AddChild(RollerPermissions.AlarmRecord.Create, L("Permission:Create"),
             multiTenancySide: MultiTenancySides.Both);
@@ -96,17 +96,17 @@ public class RollerPermissionDefinitionProvider : PermissionDefinitionProvider
         alarmRecordPermission.AddChild(RollerPermissions.AlarmRecord.Delete, L("Permission:Delete"),
             multiTenancySide: MultiTenancySides.Both);
 
-        var k100ReportPerm = RollerGroup.AddPermission(RollerPermissions.RollerWorkOrderK100Report.Default,
+        var k100ReportPermission = rollerGroup.AddPermission(RollerPermissions.RollerWorkOrderK100Report.Default,
             L("Permission:RollerWorkOrderK100Report"), multiTenancySide: MultiTenancySides.Both);
-        k100ReportPerm.AddChild(RollerPermissions.RollerWorkOrderK100Report.Create, L("Permission:Create"),
+        k100ReportPermission.AddChild(RollerPermissions.RollerWorkOrderK100Report.Create, L("Permission:Create"),
             multiTenancySide: MultiTenancySides.Both);
-        k100ReportPerm.AddChild(RollerPermissions.RollerWorkOrderK100Report.Update, L("Permission:Update"),
+        k100ReportPermission.AddChild(RollerPermissions.RollerWorkOrderK100Report.Update, L("Permission:Update"),
             multiTenancySide: MultiTenancySides.Both);
-        k100ReportPerm.AddChild(RollerPermissions.RollerWorkOrderK100Report.Delete, L("Permission:Delete"),
+        k100ReportPermission.AddChild(RollerPermissions.RollerWorkOrderK100Report.Delete, L("Permission:Delete"),
             multiTenancySide: MultiTenancySides.Both);
 
         // Every permission, children included, stays disabled until the RollerEnable feature is on.
-        foreach (var permission in RollerGroup.GetPermissionsWithChildren())
+        foreach (var permission in rollerGroup.GetPermissionsWithChildren())
         {
             permission.StateCheckers.Add(new RollerEnableSimpleStateChecker());
         }
